@@ -1,0 +1,19 @@
+using Raltalix.AppMain.Common;
+using Raltalix.AppMain.Entity;
+using Raltalix.AppMain.Model;
+using Raltalix.DataAccess;
+using System.Windows;
+
+namespace Raltalix.AppMain.Data
+{
+    /// <summary>
+    /// 数据库访问类
+    /// </summary>
+    public class BsbzAccess
+    {
+        /// <summary>
+        /// Data component for this page's tables.
+        /// </summary>
+        private Raltalix.DataAccess.CommonComponent com;
+    }
+}

@@ -1,0 +1,14 @@
+using Raltalix.AppMain.Model;
+using Raltalix.DataAccess.Dao;
+
+namespace Raltalix.AppMain.Service
+{
+    public class BsbzService : CommonService
+    {
+        /// <summary>
+        /// Each service instance owns its own LoginDetail.
+        /// </summary>
+        private LoginDetail _loginDetail = new LoginDetail();
+
+    }
+}

@@ -1,0 +1,16 @@
+using Chargily.Helpers;
+using Raltalix.AppMain.Model;
+using Raltalix.DataAccess.Dao;
+
+namespace Raltalix.AppMain.Service
+{
+    public class ComService
+    {
+        /// <summary>
+        /// Readonly and not given a value here, so it stays null unless a constructor sets it.
+        /// </summary>
+        private readonly LoginDetail _loginDetail;
+        private string processModel;
+    }
+
+}

@@ -1,0 +1,21 @@
+using Chargily.Helpers;
+using GalaSoft.MvvmLight;
+using Raltalix.AppMain.Common;
+using Raltalix.AppMain.Service;
+using Raltalix.DataAccess.Dao;
+using SimpleUpdater.Common;
+using System.Windows;
+using System.Windows.Media.Effects;
+
+namespace Raltalix.AppMain.View
+{
+    public class MainWindowViewModel : ViewModelBase
+    {
+        private IFrameNavigationService _navigationService;
+        /// <summary>
+        /// Each main window view model creates its own MainService.
+        /// </summary>
+        private MainService _mainService = new MainService();
+    }
+
+}

@@ -1,0 +1,20 @@
+using Chargily.Helpers;
+using GalaSoft.MvvmLight;
+using Raltalix.AppMain.Common;
+using Raltalix.AppMain.Service;
+using System.Windows;
+
+namespace Raltalix.AppMain.View
+{
+    public class SystemCheckErrViewMode : ViewModelBase
+    {
+        private Window win;
+        private IFrameNavigationService _navigationService;
+        /// <summary>
+        /// Readonly service for the error page; assigned once.
+        /// </summary>
+        private readonly SystemCheckErrService _sysService;
+        private SystemCheckErrModel _systemCheckErrModel = new SystemCheckErrModel();
+    }
+
+}

@@ -1,0 +1,13 @@
+using Raltalix.AppMain.View;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace Raltalix.AppMain.View
+{
+    /// <summary>
+    /// WinBsbz.xaml 的交互逻辑
+    /// </summary>
+    public partial class WinBsbz : Page
+    {
+    }
+}

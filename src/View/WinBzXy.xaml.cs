@@ -1,0 +1,18 @@
+using GalaSoft.MvvmLight.Messaging;
+using Raltalix.AppMain.Model;
+using Raltalix.AppMain.ViewModel;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace Raltalix.AppMain.View
+{
+
+    /// <summary>
+    /// WinBzXy.xaml 的交互逻辑
+    /// </summary>
+    public partial class WinBzXy : Page
+    {
+    }
+
+
+}

@@ -1,0 +1,14 @@
+using BaseSkin.Controls.Metro;
+using Chargily.Helpers;
+using GalaSoft.MvvmLight;
+using System.Windows.Controls;
+
+namespace Raltalix.AppMain.View
+{
+    /// <summary>
+    /// WinCAChoose.xaml 的交互逻辑
+    /// </summary>
+    public partial class WinCAChoose : Page
+    {
+    }
+}

@@ -1,0 +1,23 @@
+using Chargily.Helpers;
+using GalaSoft.MvvmLight;
+using Raltalix.AppMain.Common;
+using Raltalix.AppMain.Model;
+using Raltalix.AppMain.Model.Entity;
+using Raltalix.AppMain.Service;
+using Raltalix.DataAccess.Dao;
+using Raltalix.DataAccess.Util;
+using Raltalix.DataAccess.Weccms;
+using System.Windows;
+
+namespace Raltalix.AppMain.ViewModel
+{
+    public class BsbzViewModel : ViewModelBase
+    {
+        private IFrameNavigationService _navigationService;
+        /// <summary>
+        /// Created together with the view model and never replaced, since it is readonly.
+        /// </summary>
+        public readonly BsbzService _bsbzService = new BsbzService();
+        private BsbzModel _bsbzModel = new BsbzModel();
+    }
+}

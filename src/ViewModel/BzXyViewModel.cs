@@ -1,0 +1,22 @@
+using Chargily.Helpers;
+using GalaSoft.MvvmLight;
+using Raltalix.AppMain.Common;
+using Raltalix.AppMain.Model;
+using Raltalix.AppMain.Model.Entity;
+using Raltalix.AppMain.Service;
+using Raltalix.DataAccess.Dao;
+using System.Windows;
+
+namespace Raltalix.AppMain.ViewModel
+{
+    public class BzXyViewModel : ViewModelBase
+    {
+        private IFrameNavigationService _navigationService;
+        public readonly BzXyService _bzXyService = new BzXyService();
+        private BzXyMode _bzXyMode = new BzXyMode();
+        /// <summary>
+        /// Public and starts as an empty item, so the current selection is never null at first.
+        /// </summary>
+        public XyListBoxViewItem _curSelectItem = new XyListBoxViewItem();
+    }
+}

@@ -3,7 +3,6 @@ using Raltalix.AppMain.Access;
 using Raltalix.AppMain.Common;
 using Raltalix.AppMain.Entity;
 using Raltalix.AppMain.Model;
-using Raltalix.AppMain.Output;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Forms;

@@ -1,5 +1,4 @@
 using Raltalix.AppMain.Model;
-using Raltalix.DataAccess.Dao;
 
 namespace Raltalix.AppMain.Service
 {

@@ -1,6 +1,5 @@
 using Chargily.Helpers;
 using Raltalix.AppMain.Model;
-using Raltalix.DataAccess.Dao;
 
 namespace Raltalix.AppMain.Service
 {

@@ -1,5 +1,4 @@
 using Raltalix.AppMain.Common;
-using Raltalix.DataAccess.Dao;
 using Newtonsoft.Json;
 
 namespace Raltalix.AppMain.Service

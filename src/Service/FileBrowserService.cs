@@ -1,7 +1,6 @@
 using Raltalix.AppMain.Common;
 using Raltalix.AppMain.Model;
 using Raltalix.AppMain.ViewModel;
-using Raltalix.DataAccess.Dao;
 using System.Windows;
 
 namespace Raltalix.AppMain.Service

@@ -1,6 +1,5 @@
 using Raltalix.AppMain.Common;
 using Raltalix.AppMain.Model;
-using Raltalix.DataAccess.Dao;
 using System.Collections.Generic;
 using System.Windows;
 

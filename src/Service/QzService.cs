@@ -1,6 +1,5 @@
 using Raltalix.AppMain.Common;
 using Raltalix.AppMain.Model;
-using Raltalix.DataAccess.Dao;
 using Microsoft.Win32;
 using System.Windows;
 using static Raltalix.AppMain.Model.SignModel;

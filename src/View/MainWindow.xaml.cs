@@ -2,13 +2,20 @@ using Chargily.Helpers;
 using GalaSoft.MvvmLight;
 using Raltalix.AppMain.Common;
 using Raltalix.AppMain.Service;
-using Raltalix.DataAccess.Dao;
-using SimpleUpdater.Common;
 using System.Windows;
 using System.Windows.Media.Effects;
 
 namespace Raltalix.AppMain.View
 {
+    public partial class MainWindow : BaseSkin.Controls.Metro.AduWindow
+    {
+        public MainWindow()
+        {
+            InitializeComponent();
+            DataContext = new MainWindowViewModel();
+        }
+    }
+
     public class MainWindowViewModel : ViewModelBase
     {
         private IFrameNavigationService _navigationService;

@@ -1,6 +1,7 @@
 using Chargily.Helpers;
 using GalaSoft.MvvmLight;
 using Raltalix.AppMain.Common;
+using Raltalix.AppMain.Model;
 using Raltalix.AppMain.Service;
 using System.Windows;
 

@@ -5,7 +5,6 @@ using Raltalix.AppMain.View;
 using System.Windows;
 using Newtonsoft.Json;
 using Raltalix.AppMain.Service;
-using Raltalix.DataAccess.Dao;
 using GalaSoft.MvvmLight;
 
 namespace Raltalix.AppMain.ViewModel

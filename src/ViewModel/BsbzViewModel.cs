@@ -4,9 +4,6 @@ using Raltalix.AppMain.Common;
 using Raltalix.AppMain.Model;
 using Raltalix.AppMain.Model.Entity;
 using Raltalix.AppMain.Service;
-using Raltalix.DataAccess.Dao;
-using Raltalix.DataAccess.Util;
-using Raltalix.DataAccess.Weccms;
 using System.Windows;
 
 namespace Raltalix.AppMain.ViewModel

@@ -4,7 +4,6 @@ using Raltalix.AppMain.Common;
 using Raltalix.AppMain.Model;
 using Raltalix.AppMain.Model.Entity;
 using Raltalix.AppMain.Service;
-using Raltalix.DataAccess.Dao;
 using System.Windows;
 
 namespace Raltalix.AppMain.ViewModel

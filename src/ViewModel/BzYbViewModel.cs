@@ -5,7 +5,6 @@ using Raltalix.AppMain.Model;
 using Raltalix.AppMain.Model.Entity;
 using Raltalix.AppMain.Service;
 using Raltalix.AppMain.View;
-using Raltalix.DataAccess.Dao;
 using System.Windows;
 
 namespace Raltalix.AppMain.ViewModel

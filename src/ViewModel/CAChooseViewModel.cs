@@ -5,7 +5,6 @@ using Raltalix.AppMain.Service;
 using Newtonsoft.Json;
 using System.Windows;
 using Raltalix.AppMain.Model;
-using Raltalix.DataAccess.Dao;
 using Raltalix.AppMain.View;
 using GalaSoft.MvvmLight;
 

@@ -5,7 +5,6 @@ using Raltalix.AppMain.Common;
 using Raltalix.AppMain.Model;
 using Raltalix.AppMain.Service;
 using Raltalix.AppMain.View;
-using iStylePDF;
 using Newtonsoft.Json;
 using System.Windows;
 

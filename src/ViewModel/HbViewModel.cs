@@ -4,7 +4,6 @@ using Raltalix.AppMain.Common;
 using Raltalix.AppMain.Model;
 using Raltalix.AppMain.Service;
 using AxiStylePDF;
-using iStylePDF;
 using System.Windows;
 using Raltalix.AppMain.View;
 

@@ -1,0 +1,6 @@
+namespace Raltalix.AppMain.Service
+{
+    public class MainService : CommonService
+    {
+    }
+}

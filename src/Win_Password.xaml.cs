@@ -20,5 +20,10 @@ namespace Raltalix.AppMain
         /// Public field kept beside Password, so both can be read back from one instance.
         /// </summary>
         public string caCode;
+
+        public Win_Password()
+        {
+            InitializeComponent();
+        }
     }
 }

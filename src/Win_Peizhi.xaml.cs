@@ -17,5 +17,10 @@ namespace Raltalix.AppMain
         /// not a type made for this window.
         /// </summary>
         public MasterDetail ipModel;
+
+        public Win_Peizhi()
+        {
+            InitializeComponent();
+        }
     }
 }

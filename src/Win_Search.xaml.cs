@@ -29,5 +29,10 @@ namespace Raltalix.AppMain
         /// marshalling work to the UI thread.
         /// </summary>
         private delegate int MyInvoke();
+
+        public Win_Search()
+        {
+            InitializeComponent();
+        }
     }
 }

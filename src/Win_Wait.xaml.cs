@@ -9,5 +9,9 @@ namespace Raltalix.AppMain
     /// </summary>
     public partial class Win_Wait : Window
     {
+        public Win_Wait()
+        {
+            InitializeComponent();
+        }
     }
 }

@@ -45,5 +45,10 @@ namespace Raltalix.AppMain.Control
         /// Decimal, not double, so money sums keep exact decimal digits.
         /// </summary>
         private decimal finaalSub;
+
+        public UcKbylb()
+        {
+            InitializeComponent();
+        }
     }
 }

@@ -12,6 +12,11 @@ namespace Raltalix.AppMain.Control
         /// Static readonly, as the WPF dependency property pattern requires; it is registered once
         /// per type.
         /// </summary>
-        public static readonly DependencyProperty ShowWaitProperty;
+        public static readonly DependencyProperty ShowWaitProperty = DependencyProperty.Register("ShowWait", typeof(bool), typeof(UcWait));
+
+        public UcWait()
+        {
+            InitializeComponent();
+        }
     }
 }

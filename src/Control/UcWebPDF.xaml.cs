@@ -49,5 +49,10 @@ namespace Raltalix.AppMain.Control
         /// Image as Base64 text.
         /// </summary>
         private string imgBase64;
+
+        public UcWebPDF()
+        {
+            InitializeComponent();
+        }
     }
 }

@@ -22,6 +22,12 @@ namespace Raltalix.AppMain.View
         /// lets a window be dragged by its caption.
         /// </summary>
         private const int HTCAPTION = 0x2;
+
+        public WinBidDoc()
+        {
+            InitializeComponent();
+            DataContext = new BidDocViewModel();
+        }
     }
 
 

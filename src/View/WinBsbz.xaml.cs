@@ -1,6 +1,7 @@
 using Raltalix.AppMain.View;
 using System.Windows;
 using System.Windows.Controls;
+using Raltalix.AppMain.ViewModel;
 
 namespace Raltalix.AppMain.View
 {
@@ -9,5 +10,10 @@ namespace Raltalix.AppMain.View
     /// </summary>
     public partial class WinBsbz : Page
     {
+        public WinBsbz()
+        {
+            InitializeComponent();
+            DataContext = new BsbzViewModel();
+        }
     }
 }

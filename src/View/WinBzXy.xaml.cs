@@ -12,6 +12,11 @@ namespace Raltalix.AppMain.View
     /// </summary>
     public partial class WinBzXy : Page
     {
+        public WinBzXy()
+        {
+            InitializeComponent();
+            DataContext = new BzXyViewModel();
+        }
     }
 
 

@@ -11,5 +11,10 @@ namespace Raltalix.AppMain.View
     /// </summary>
     public partial class WinBzYb : Page
     {
+        public WinBzYb()
+        {
+            InitializeComponent();
+            DataContext = new BzYbViewModel();
+        }
     }
 }

@@ -2,6 +2,7 @@ using BaseSkin.Controls.Metro;
 using Chargily.Helpers;
 using GalaSoft.MvvmLight;
 using System.Windows.Controls;
+using Raltalix.AppMain.ViewModel;
 
 namespace Raltalix.AppMain.View
 {
@@ -10,5 +11,10 @@ namespace Raltalix.AppMain.View
     /// </summary>
     public partial class WinCAChoose : Page
     {
+        public WinCAChoose()
+        {
+            InitializeComponent();
+            DataContext = new CAChooseViewModel();
+        }
     }
 }

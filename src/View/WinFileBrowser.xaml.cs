@@ -9,5 +9,10 @@ namespace Raltalix.AppMain.View
 {
     public partial class WinFileBrowser : Page
     {
+        public WinFileBrowser()
+        {
+            InitializeComponent();
+            DataContext = new FileBrowserViewModel();
+        }
     }
 }

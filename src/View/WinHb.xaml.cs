@@ -12,5 +12,10 @@ namespace Raltalix.AppMain.View
     /// </summary>
     public partial class WinHb : Page
     {
+        public WinHb()
+        {
+            InitializeComponent();
+            DataContext = new HbViewModel();
+        }
     }
 }

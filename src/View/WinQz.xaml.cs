@@ -13,5 +13,10 @@ namespace Raltalix.AppMain.View
     /// </summary>
     public partial class WinQz : Page
     {
+        public WinQz()
+        {
+            InitializeComponent();
+            DataContext = new QzViewModel();
+        }
     }
 }

@@ -10,5 +10,10 @@ namespace Raltalix.AppMain.View
     /// </summary>
     public partial class WinSystemCheck : Page
     {
+        public WinSystemCheck()
+        {
+            InitializeComponent();
+            DataContext = new SystemCheckViewMode();
+        }
     }
 }

@@ -7,5 +7,10 @@ namespace Raltalix.AppMain.View
     /// </summary>
     public partial class WinSystemCheckError : System.Windows.Controls.Page
     {
+        public WinSystemCheckError()
+        {
+            InitializeComponent();
+            DataContext = new SystemCheckErrViewMode();
+        }
     }
 }

@@ -53,6 +53,9 @@ namespace Raltalix.AppMain.Control
         public UcWebPDF()
         {
             InitializeComponent();
+            axPDFReader = new AxSPApplication();
+            Host = new System.Windows.Forms.Integration.WindowsFormsHost { Child = axPDFReader };
+            dpPDF.Children.Add(Host);
         }
     }
 }

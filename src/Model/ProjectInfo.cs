@@ -7,7 +7,7 @@ namespace Raltalix.AppMain.Model
     /// 工程信息表实体类
     /// </summary>
     [Serializable]
-    [DataTable("iwis_ProjectDetil")]
+    [DataTable("ProjectInfo")]
     public class ProjectInfo : Raltalix.DataAccess.Entity
     {
         private string ProjectName;

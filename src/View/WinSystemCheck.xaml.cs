@@ -13,7 +13,7 @@ namespace Raltalix.AppMain.View
         public WinSystemCheck()
         {
             InitializeComponent();
-            DataContext = new SystemCheckViewMode();
+            DataContext = new SystemCheckViewModel();
         }
     }
 }

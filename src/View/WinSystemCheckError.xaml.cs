@@ -10,7 +10,7 @@ namespace Raltalix.AppMain.View
         public WinSystemCheckError()
         {
             InitializeComponent();
-            DataContext = new SystemCheckErrViewMode();
+            DataContext = new SystemCheckErrViewModel();
         }
     }
 }

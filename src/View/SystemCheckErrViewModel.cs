@@ -7,7 +7,7 @@ using System.Windows;
 
 namespace Raltalix.AppMain.View
 {
-    public class SystemCheckErrViewMode : ViewModelBase
+    public class SystemCheckErrViewModel : ViewModelBase
     {
         private Window win;
         private IFrameNavigationService _navigationService;

@@ -8,7 +8,7 @@ using System.Windows.Threading;
 
 namespace Raltalix.AppMain.View
 {
-    public class SystemCheckViewMode : ViewModelBase
+    public class SystemCheckViewModel : ViewModelBase
     {
         private IFrameNavigationService _navigationService;
         /// <summary>

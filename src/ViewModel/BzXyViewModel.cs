@@ -12,7 +12,7 @@ namespace Raltalix.AppMain.ViewModel
     {
         private IFrameNavigationService _navigationService;
         public readonly BzXyService _bzXyService = new BzXyService();
-        private BzXyMode _bzXyMode = new BzXyMode();
+        private BzXyModel _bzXyModel = new BzXyModel();
         /// <summary>
         /// Public and starts as an empty item, so the current selection is never null at first.
         /// </summary>

@@ -3,7 +3,7 @@ using System.Collections.ObjectModel;
 
 namespace Raltalix.AppMain.Model
 {
-    public class BzXyMode : ObservableObject
+    public class BzXyModel : ObservableObject
     {
         /// <summary>
         /// Layout and state of the editing view.
